@@ -28,8 +28,8 @@ namespace CShp_ConcatenandoStrings
 
             // usando o objeto StringBuilder
             StringBuilder quote = new StringBuilder();
-            // The pieces carry their own spaces, so " tudo " followed by "para" prints a double
-            // space before "tudo" and a trailing period; the result differs from the other lines.
+            // The pieces carry their own spaces, so "quase " followed by " tudo " prints a double
+            // space before "tudo" and " .NET." a trailing period; the result differs from the other lines.
             quote.Append("Lanvevio .net ").Append("quase ").Append(" tudo ").Append("para").Append(" .NET.");
             string quoteString = quote.ToString();
             Console.WriteLine(quoteString);
